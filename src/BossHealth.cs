@@ -18,13 +18,12 @@ public class BossHealth : MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool w = true;
 		if (healthNumber <= 0)
 		{
 			
 			// Destroy below takes effect after this frame, so the 200-point bonus is added only
 			// once.
-			if (isThisTheBoss == w) {
+			if (isThisTheBoss) {
 				GameObject ballS = GameObject.Find("Ball");
 				((BallScript)ballS.GetComponent(typeof(BallScript))).score += 200;
 			}
