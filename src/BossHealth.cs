@@ -35,7 +35,7 @@ public class BossHealth : MonoBehaviour
 	{
 		
 		// Only an object named exactly Ball does damage.
-		if (((UnityEngine.Object)col.collider).name == "Ball")
+		if (col.collider.name == "Ball")
 		{
 			Debug.Log("YOU BEEN HIT");
 			healthNumber += -1;
