@@ -38,7 +38,7 @@ public class BossHealth : MonoBehaviour
 		if (col.collider.name == "Ball")
 		{
 			Debug.Log("YOU BEEN HIT");
-			healthNumber += -1;
+			healthNumber--;
 		}
 	}
 
